@@ -1,0 +1,42 @@
+/*
+ * Asks the native runtime which allocator label a native array was created with. The array's
+ * native pointer is passed as the only argument, and the method pointer is read from a nested
+ * generic holder. The boxed result is unboxed into an Allocator.
+ */
+using Unity.Collections;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common.Attributes;
+using System.Runtime.InteropServices;
+using System;
+
+namespace MELRONIX.InternalBridge
+{
+  public static class CollectionsBridge
+  {
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0;
+    
+    [CallerCount(0)]
+    public unsafe static Allocator GetAllocatorLabel<T>([In] ref NativeArray<T> array) where T : new()
+    {
+      IntPtr zero1;
+      // A one-slot argument block on the stack, filled with the array's native pointer; the
+      // NotNull conversion rejects a missing object before the call.
+      IntPtr* voidPtr = stackalloc IntPtr[1];
+      *voidPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) array);
+      IntPtr zero2 = IL2CPP.il2cpp_runtime_invoke(CollectionsBridge.MethodInfoStoreGeneric_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**) voidPtr, out zero1);
+      Il2CppException.RaiseExceptionIfNecessary(zero1);
+      return *(Allocator*) IL2CPP.il2cpp_object_unbox(zero2);
+    }
+
+    /// <summary>
+    /// Each closed generic form gets its own static Pointer, so every element type T has its own
+    /// method pointer slot.
+    /// </summary>
+    private sealed class MethodInfoStoreGeneric_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0<T>
+    {
+      internal static IntPtr Pointer;
+    }
+  }
+}
