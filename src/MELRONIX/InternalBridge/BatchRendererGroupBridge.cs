@@ -24,6 +24,19 @@ public static class BatchRendererGroupBridge
     private static readonly nint NativeMethodInfoPtr_RegisterMaterial_Public_Static_BatchMaterialID_BatchRendererGroup_EntityId_0;
     private static readonly nint NativeMethodInfoPtr_CreateCustomBatchCullingContext_Public_Static_BatchCullingContext_NativeArray_1_Plane_NativeArray_1_CullingSplit_LODParameters_Matrix4x4_BatchCullingViewType_BatchCullingProjectionType_BatchCullingFlags_UInt64_UInt32_UInt64_Int32_Int32_0;
 
+    static BatchRendererGroupBridge()
+    {
+        var classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.InternalAPIEngineBridge.006.dll", "MELRONIX.InternalBridge", "BatchRendererGroupBridge");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_OcclusionTestAABB_Public_Static_Boolean_IntPtr_Bounds_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663301);
+        NativeMethodInfoPtr_GetOcclusionBuffer_Public_Static_IntPtr_byref_BatchCullingContext_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663302);
+        NativeMethodInfoPtr_RegisterMeshes_Public_Static_Void_BatchRendererGroup_NativeArray_1_EntityId_NativeArray_1_BatchMeshID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663303);
+        NativeMethodInfoPtr_RegisterMaterials_Public_Static_Void_BatchRendererGroup_NativeArray_1_EntityId_NativeArray_1_BatchMaterialID_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663304);
+        NativeMethodInfoPtr_RegisterMesh_Public_Static_BatchMeshID_BatchRendererGroup_EntityId_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663305);
+        NativeMethodInfoPtr_RegisterMaterial_Public_Static_BatchMaterialID_BatchRendererGroup_EntityId_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663306);
+        NativeMethodInfoPtr_CreateCustomBatchCullingContext_Public_Static_BatchCullingContext_NativeArray_1_Plane_NativeArray_1_CullingSplit_LODParameters_Matrix4x4_BatchCullingViewType_BatchCullingProjectionType_BatchCullingFlags_UInt64_UInt32_UInt64_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663307);
+    }
+
     /// <summary>
     /// The context goes into the only argument slot. The native result arrives boxed, so it is
     /// unboxed and its first pointer-sized value is returned as the buffer address.

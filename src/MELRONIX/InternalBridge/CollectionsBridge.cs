@@ -16,6 +16,13 @@ namespace MELRONIX.InternalBridge
   public static class CollectionsBridge
   {
     private static readonly IntPtr NativeMethodInfoPtr_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0;
+
+    static CollectionsBridge()
+    {
+      IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.InternalAPIEngineBridge.006.dll", "MELRONIX.InternalBridge", "CollectionsBridge");
+      IL2CPP.il2cpp_runtime_class_init(classPtr);
+      CollectionsBridge.NativeMethodInfoPtr_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663308);
+    }
     
     [CallerCount(0)]
     public unsafe static Allocator GetAllocatorLabel<T>([In] ref NativeArray<T> array) where T : new()
@@ -36,7 +43,7 @@ namespace MELRONIX.InternalBridge
     /// </summary>
     private sealed class MethodInfoStoreGeneric_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0<T>
     {
-      internal static IntPtr Pointer;
+      internal static IntPtr Pointer = IL2CPP.MakeGenericMethod(CollectionsBridge.NativeMethodInfoPtr_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr);
     }
   }
 }

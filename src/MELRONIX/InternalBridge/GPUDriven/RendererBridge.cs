@@ -22,6 +22,15 @@ public static class RendererBridge
     private static readonly nint NativeMethodInfoPtr_HasSmallMeshCulling_Public_Static_Boolean_Renderer_0;
     private static readonly nint NativeMethodInfoPtr_SetSmallMeshCulling_Public_Static_Void_Renderer_Boolean_0;
 
+    static RendererBridge()
+    {
+        var classPtr = IL2CPP.GetIl2CppClass("Unity.InternalAPIEngineBridge.006.dll", "MELRONIX.InternalBridge.GPUDriven", "RendererBridge");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_SetAllowGPUDrivenRendering_Public_Static_Void_Renderer_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663407);
+        NativeMethodInfoPtr_HasSmallMeshCulling_Public_Static_Boolean_Renderer_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663408);
+        NativeMethodInfoPtr_SetSmallMeshCulling_Public_Static_Void_Renderer_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663409);
+    }
+
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0,
         MetadataInitFlagRva = 0)]
     [CallerCount(0)]

@@ -1,0 +1,68 @@
+/*
+ * Stand-in for the native assembly "Unity.InternalAPIEngineBridge.006.dll" (not served here): its
+ * classes, registered by the names, field names and metadata tokens that src/ resolves, with each
+ * method a small managed implementation that works on its input and the stand-in engine.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Unity.Collections;
+using UnityEngine;
+using E = UnityEngine.StandInEngine;
+
+namespace MELRONIX
+{
+    public static unsafe class StandInBridge
+    {
+        public const string Assembly = "Unity.InternalAPIEngineBridge.006.dll";
+        private const string Bridge = "MELRONIX.InternalBridge", GPUDriven = "MELRONIX.InternalBridge.GPUDriven", MA = "MA.InternalBridge.GPUDriven";
+
+        /// <summary>The native objects whose native constructor has run.</summary>
+        public static readonly HashSet<IntPtr> Constructed = new();
+
+        static StandInBridge() => RuntimeHelpers.RunClassConstructor(typeof(NativeDomain).TypeHandle);
+
+        private static readonly NativeBody Construct = (self, _) => { Constructed.Add(self); return IntPtr.Zero; };
+
+        private static IntPtr NotNull(IntPtr obj) => obj != IntPtr.Zero ? obj : throw new NullReferenceException("Object reference not set to an instance of an object.");
+
+        /// <summary>The elements of a native array value that a method received unboxed.</summary>
+        private static Span<T> Elements<T>(IntPtr data) where T : unmanaged =>
+            new((void*)E.NativeArray.In<IntPtr>(data, "m_Buffer"), E.NativeArray.In<int>(data, "m_Length"));
+
+        /// <summary>Writes the group's id of each given entity into the output array, slot for slot.</summary>
+        private static IntPtr RegisterAll(IntPtr* args, bool mesh)
+        {
+            var group = NotNull(args[0]);
+            Span<EntityId> entities = Elements<EntityId>(args[1]);
+            Span<uint> ids = Elements<uint>(args[2]);
+            if (ids.Length != entities.Length) throw new ArgumentException($"{entities.Length} entities need as many output ids, not {ids.Length}.");
+            for (var i = 0; i < entities.Length; i++) ids[i] = E.RegisterInGroup(group, entities[i].Value, mesh);
+            return IntPtr.Zero;
+        }
+
+        internal static void Register()
+        {
+            NativeDomain.Define(Assembly, "Microsoft.CodeAnalysis", "EmbeddedAttribute").Method(100663297, Construct);
+            NativeDomain.Define(Assembly, "System.Runtime.CompilerServices", "IsUnmanagedAttribute").Method(100663298, Construct);
+            NativeDomain.Define(Assembly, Bridge, "GUIUtilityBridge")
+                .Method(100663315, (_, _) => NativeDomain.Box("Int32", E.GetPermanentControlID()));
+            NativeDomain.Define(Assembly, Bridge, "LightProbesBridge")
+                .Method(100663316, (_, _) => NativeDomain.Box("Int32", E.LightProbePositions.Length));
+            NativeDomain.Define(Assembly, GPUDriven, "RendererBridge").Method(100663407)
+                .Method(100663408, (_, args) => NativeDomain.Box("Boolean", E.Renderer.At<bool>(NotNull(args[0]), "m_SmallMeshCulling")))
+                .Method(100663409);
+            NativeDomain.Define(Assembly, Bridge, "CollectionsBridge")
+                .Method(100663308, (_, args) => NativeDomain.Box("Int32", E.NativeArray.At<int>(NotNull(args[0]), "m_AllocatorLabel")));
+            NativeDomain.Define(Assembly, Bridge, "BatchRendererGroupBridge").Method(100663301)
+                .Method(100663302, (_, args) => NativeDomain.Box("IntPtr", E.BatchCullingContext.At<IntPtr>(args[0], "occlusionBuffer")))
+                .Method(100663303, (_, args) => RegisterAll(args, mesh: true))
+                .Method(100663304, (_, args) => RegisterAll(args, mesh: false))
+                .Method(100663305).Method(100663306).Method(100663307);
+        }
+    }
+}
