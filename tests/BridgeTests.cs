@@ -35,3 +35,59 @@ public class BridgeTests
         Assert.Contains("NullReferenceException", e.Message);
     }
 }
+
+[Collection("stand-in scene")]
+public class RenderingBridgeTests
+{
+    [Fact]
+    public void HasSmallMeshCullingReadsTheRenderersOwnSetting()
+    {
+        var mesh = new Mesh("quad");
+        var culled = new Renderer("a", mesh) { smallMeshCulling = true };
+        var kept = new Renderer("b", mesh);
+        Assert.True(culled.HasSmallMeshCulling());
+        Assert.False(kept.HasSmallMeshCulling());
+    }
+
+    [Fact]
+    public void GetAllocatorLabelIsTheAllocatorTheArrayWasCreatedWith()
+    {
+        var temp = new Unity.Collections.NativeArray<int>(new[] { 1, 2 }, Unity.Collections.Allocator.Temp);
+        var persistent = new Unity.Collections.NativeArray<float>(new[] { 1f }, Unity.Collections.Allocator.Persistent);
+        Assert.Equal(Unity.Collections.Allocator.Temp, CollectionsBridge.GetAllocatorLabel(ref temp));
+        Assert.Equal(Unity.Collections.Allocator.Persistent, CollectionsBridge.GetAllocatorLabel(ref persistent));
+    }
+
+    [Fact]
+    public void GetOcclusionBufferIsTheContextsBuffer()
+    {
+        var context = new UnityEngine.Rendering.BatchCullingContext((IntPtr)0x5000);
+        Assert.Equal((IntPtr)0x5000, context.GetOcclusionBuffer());
+    }
+
+    [Fact]
+    public void RegisterGivesOneIdPerEntityAndTheSameIdAgainForARegisteredOne()
+    {
+        var group = new UnityEngine.Rendering.BatchRendererGroup();
+        var a = new Mesh("a").GetEntityId();
+        var b = new Mesh("b").GetEntityId();
+        var meshIds = new Unity.Collections.NativeArray<UnityEngine.Rendering.BatchMeshID>(new UnityEngine.Rendering.BatchMeshID[3], Unity.Collections.Allocator.Temp);
+        group.RegisterMeshes(new Unity.Collections.NativeArray<EntityId>(new[] { a, b, a }, Unity.Collections.Allocator.Temp), meshIds);
+        var ids = meshIds.ToArray();
+        Assert.NotEqual(ids[0], ids[1]);
+        Assert.Equal(ids[0], ids[2]);
+
+        var materialIds = new Unity.Collections.NativeArray<UnityEngine.Rendering.BatchMaterialID>(new UnityEngine.Rendering.BatchMaterialID[2], Unity.Collections.Allocator.Temp);
+        group.RegisterMaterials(new Unity.Collections.NativeArray<EntityId>(new[] { a, a }, Unity.Collections.Allocator.Temp), materialIds);
+        Assert.Equal(materialIds[0], materialIds[1]);
+    }
+
+    [Fact]
+    public void RegisterRejectsAnOutputArrayOfAnotherLength()
+    {
+        var group = new UnityEngine.Rendering.BatchRendererGroup();
+        var meshIds = new Unity.Collections.NativeArray<UnityEngine.Rendering.BatchMeshID>(new UnityEngine.Rendering.BatchMeshID[1], Unity.Collections.Allocator.Temp);
+        var entities = new Unity.Collections.NativeArray<EntityId>(new[] { new Mesh("a").GetEntityId(), new Mesh("b").GetEntityId() }, Unity.Collections.Allocator.Temp);
+        Assert.Throws<Il2CppException>(() => group.RegisterMeshes(entities, meshIds));
+    }
+}
