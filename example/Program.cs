@@ -1,6 +1,9 @@
 // The host's part only: it sets up the stand-in scene, then calls the library's public jobs and
 // prints what comes back.
 using System;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using MELRONIX;
 using MELRONIX.InternalBridge;
 using MELRONIX.InternalBridge.GPUDriven;
 using Unity.Collections;
@@ -37,3 +40,24 @@ var materials = new NativeArray<EntityId>(new[] { stone.GetEntityId(), new Mater
 var materialIds = new NativeArray<BatchMaterialID>(new BatchMaterialID[2], Allocator.Temp);
 group.RegisterMaterials(materials, materialIds);
 Console.WriteLine($"RegisterMaterials {string.Join(", ", materials.ToArray())}: {string.Join(", ", materialIds.ToArray())}");
+
+var embedded = new Il2CppMicrosoft.CodeAnalysis.EmbeddedAttribute();
+var isUnmanaged = new Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute();
+foreach (var attribute in new Il2CppSystem.Object[] { embedded, isUnmanaged })
+    Console.WriteLine($"new {NativeDomain.ClassOf(attribute.Pointer).Name}: native object 0x{attribute.Pointer:x}, constructor run: {StandInBridge.Constructed.Contains(attribute.Pointer)}");
+
+var scripts = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get();
+Console.WriteLine($"MonoScriptData: TotalTypes {scripts.TotalTypes}, TotalFiles {scripts.TotalFiles}, IsEditorOnly {scripts.IsEditorOnly}");
+Console.WriteLine($"  FilePathsData: {Text(scripts.FilePathsData)}");
+Console.WriteLine($"  TypesData: {Text(scripts.TypesData)}");
+scripts.TotalTypes = 42;
+scripts.IsEditorOnly = true;
+Console.WriteLine($"  written back: TotalTypes {scripts.TotalTypes}, IsEditorOnly {scripts.IsEditorOnly}");
+Console.WriteLine($"new UnitySourceGeneratedAssemblyMonoScriptTypes_v1: constructor run: {StandInBridge.Constructed.Contains(new UnitySourceGeneratedAssemblyMonoScriptTypes_v1().Pointer)}");
+
+static string Text(Il2CppStructArray<byte> bytes)
+{
+    var text = new byte[bytes.Length];
+    for (var i = 0; i < text.Length; i++) text[i] = bytes[i];
+    return System.Text.Encoding.UTF8.GetString(text).Replace("\n", ", ");
+}

@@ -45,10 +45,39 @@ namespace MELRONIX
             return IntPtr.Zero;
         }
 
+        /// <summary>
+        /// The script data of this assembly's own types: each type's source file path and its full
+        /// name, one a line, as bytes; the counts are those of that list.
+        /// </summary>
+        private static IntPtr MonoScriptData(NativeClass data)
+        {
+            var types = NativeDomain.ClassesOf(Assembly);
+            var names = types.Select(t => t.Namespace.Length == 0 ? t.Name : t.Namespace + "." + t.Name).ToList();
+            var paths = types.Select(t => string.Join("/", t.Namespace.Split('.', StringSplitOptions.RemoveEmptyEntries).Append(t.Name)) + ".cs").ToList();
+            var obj = NativeDomain.New(data);
+            data.At<IntPtr>(obj, "FilePathsData") = Bytes(paths);
+            data.At<IntPtr>(obj, "TypesData") = Bytes(names);
+            data.At<int>(obj, "TotalTypes") = names.Count;
+            data.At<int>(obj, "TotalFiles") = paths.Distinct().Count();
+            return obj;
+        }
+
+        private static IntPtr Bytes(IEnumerable<string> lines)
+        {
+            var bytes = Encoding.UTF8.GetBytes(string.Join("\n", lines));
+            var array = NativeDomain.NewArray(bytes.Length, 1);
+            bytes.CopyTo(new Span<byte>((void*)NativeDomain.ArrayData(array), bytes.Length));
+            return array;
+        }
+
         internal static void Register()
         {
             NativeDomain.Define(Assembly, "Microsoft.CodeAnalysis", "EmbeddedAttribute").Method(100663297, Construct);
             NativeDomain.Define(Assembly, "System.Runtime.CompilerServices", "IsUnmanagedAttribute").Method(100663298, Construct);
+            var scriptTypes = NativeDomain.Define(Assembly, "", "UnitySourceGeneratedAssemblyMonoScriptTypes_v1");
+            var scriptData = scriptTypes.Nested("MonoScriptData", true)
+                .Field("FilePathsData", 8).Field("TypesData", 8).Field("TotalTypes", 4).Field("TotalFiles", 4).Field("IsEditorOnly", 1);
+            scriptTypes.Method(100663299, (_, _) => MonoScriptData(scriptData)).Method(100663300, Construct);
             NativeDomain.Define(Assembly, Bridge, "GUIUtilityBridge")
                 .Method(100663315, (_, _) => NativeDomain.Box("Int32", E.GetPermanentControlID()));
             NativeDomain.Define(Assembly, Bridge, "LightProbesBridge")

@@ -91,3 +91,51 @@ public class RenderingBridgeTests
         Assert.Throws<Il2CppException>(() => group.RegisterMeshes(entities, meshIds));
     }
 }
+
+[Collection("stand-in scene")]
+public class NativeObjectTests
+{
+    [Fact]
+    public void TheAttributesAreNativeObjectsOfTheirClassWithTheirConstructorRun()
+    {
+        var embedded = new Il2CppMicrosoft.CodeAnalysis.EmbeddedAttribute();
+        var unmanaged = new Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute();
+        Assert.Equal("EmbeddedAttribute", Il2CppInterop.Runtime.Injection.NativeDomain.ClassOf(embedded.Pointer).Name);
+        Assert.Equal("IsUnmanagedAttribute", Il2CppInterop.Runtime.Injection.NativeDomain.ClassOf(unmanaged.Pointer).Name);
+        Assert.Contains(embedded.Pointer, MELRONIX.StandInBridge.Constructed);
+        Assert.Contains(unmanaged.Pointer, MELRONIX.StandInBridge.Constructed);
+    }
+
+    [Fact]
+    public void MonoScriptDataFieldsReadAndWriteThroughTheirOffsets()
+    {
+        Assert.Contains(new UnitySourceGeneratedAssemblyMonoScriptTypes_v1().Pointer, MELRONIX.StandInBridge.Constructed);
+        var data = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get();
+        var types = System.Text.Encoding.UTF8.GetString(ToArray(data.TypesData)).Split('\n');
+        Assert.Contains("MELRONIX.InternalBridge.LightProbesBridge", types);
+        Assert.Equal(types.Length, data.TotalTypes);
+        Assert.Equal(data.TotalFiles, System.Text.Encoding.UTF8.GetString(ToArray(data.FilePathsData)).Split('\n').Length);
+        Assert.False(data.IsEditorOnly);
+
+        data.TotalTypes = 7;
+        data.IsEditorOnly = true;
+        data.TypesData = null;
+        Assert.Equal(7, data.TotalTypes);
+        Assert.True(data.IsEditorOnly);
+        Assert.Null(data.TypesData);
+    }
+
+    [Fact]
+    public void ANullWrapperThrowsBeforeAnyNativeCall()
+    {
+        Unity.Collections.NativeArray<int> missing = null;
+        Assert.Throws<NullReferenceException>(() => CollectionsBridge.GetAllocatorLabel(ref missing));
+    }
+
+    private static byte[] ToArray(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> array)
+    {
+        var bytes = new byte[array.Length];
+        for (var i = 0; i < bytes.Length; i++) bytes[i] = array[i];
+        return bytes;
+    }
+}

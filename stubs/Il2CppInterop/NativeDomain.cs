@@ -117,6 +117,9 @@ public static unsafe class NativeDomain
     public static NativeClass Find(string assembly, string ns, string name) =>
         Classes.Find(c => c.DeclaringType == null && c.Assembly == assembly && c.Namespace == ns && c.Name == name);
 
+    /// <summary>The top-level classes of an assembly, in the order they were registered.</summary>
+    public static List<NativeClass> ClassesOf(string assembly) => Classes.FindAll(c => c.DeclaringType == null && c.Assembly == assembly);
+
     public static NativeClass FindNested(IntPtr enclosing, string name) =>
         Classes.Find(c => c.DeclaringType != null && c.DeclaringType.Pointer == enclosing && c.Name == name);
 
