@@ -61,3 +61,43 @@ static string Text(Il2CppStructArray<byte> bytes)
     for (var i = 0; i < text.Length; i++) text[i] = bytes[i];
     return System.Text.Encoding.UTF8.GetString(text).Replace("\n", ", ");
 }
+
+var door = new Mesh("Door");
+UnityTypeDispatchData dispatch = new TypeDispatchData(new UnityEngine.Object[] { door, stone },
+    new NativeArray<EntityId>(new[] { door.GetEntityId(), stone.GetEntityId() }, Allocator.Temp),
+    new NativeArray<EntityId>(new[] { new EntityId(900) }, Allocator.Temp));
+Console.WriteLine($"UnityTypeDispatchData: changed {dispatch.changed[0].name}, {dispatch.changed[1].name}; changedID {string.Join(", ", dispatch.changedID.ToArray())}; destroyedID {string.Join(", ", dispatch.destroyedID.ToArray())}");
+UnityTypeDispatchData roundTrip = (TypeDispatchData)dispatch;
+Console.WriteLine($"  converted back and again: changedID {string.Join(", ", roundTrip.changedID.ToArray())}; m_TypeDispatchData destroyedID {string.Join(", ", ((UnityTypeDispatchData)dispatch.m_TypeDispatchData).destroyedID.ToArray())}");
+dispatch.Dispose();
+Console.WriteLine($"  after Dispose: changedID created {dispatch.changedID.IsCreated}, destroyedID created {dispatch.destroyedID.IsCreated}");
+
+UnityGPUDrivenMaterialFilterEntry filter = new GPUDrivenMaterialFilterEntry
+{
+    op = GPUDrivenBitOpType.And, minQueueValue = 2000, maxQueueValue = 2449, keyTag = new ShaderTagId { id = 12 }, valueTag = new ShaderTagId { id = 13 }, flags = 6, keyword = "_ALPHATEST_ON",
+};
+Console.WriteLine($"UnityGPUDrivenMaterialFilterEntry: op {filter.op}, queue {filter.minQueueValue}-{filter.maxQueueValue}, keyTag {filter.keyTag.id}, valueTag {filter.valueTag.id}, flags {filter.flags}, keyword {filter.keyword}");
+filter.maxQueueValue = 3000;
+filter.keyword = "_EMISSION";
+GPUDrivenMaterialFilterEntry engineFilter = filter;
+Console.WriteLine($"  written and converted back: maxQueueValue {engineFilter.maxQueueValue}, keyword {engineFilter.keyword}");
+
+UnityGPUDrivenLODGroupData lodData = new GPUDrivenLODGroupData
+{
+    lodGroupID = new NativeArray<EntityId>(new[] { new EntityId(501), new EntityId(502) }, Allocator.Temp),
+    lodCount = new NativeArray<int>(new[] { 3, 2 }, Allocator.Temp),
+    worldSpaceSize = new NativeArray<float>(new[] { 4.5f, 12f }, Allocator.Temp),
+    fadeMode = new NativeArray<LODFadeMode>(new[] { LODFadeMode.CrossFade, LODFadeMode.None }, Allocator.Temp),
+};
+Console.WriteLine($"UnityGPUDrivenLODGroupData: lodGroupID {string.Join(", ", lodData.lodGroupID.ToArray())}; lodCount {string.Join(", ", lodData.lodCount.ToArray())}; worldSpaceSize {string.Join(", ", lodData.worldSpaceSize.ToArray())}; fadeMode {string.Join(", ", lodData.fadeMode.ToArray())}; lodOffset (not set) {lodData.lodOffset.Length}");
+Console.WriteLine($"  converted back: lodCount {string.Join(", ", ((GPUDrivenLODGroupData)lodData).lodCount.ToArray())}; m_LODGroupData lodGroupID {string.Join(", ", lodData.m_LODGroupData.lodGroupID.ToArray())}");
+
+UnityGPUDrivenRendererGroupData rendererData = new GPUDrivenRendererGroupData
+{
+    rendererGroupID = new NativeArray<EntityId>(new[] { near.GetEntityId(), far.GetEntityId() }, Allocator.Temp),
+    meshID = new NativeArray<EntityId>(new[] { rock.GetEntityId() }, Allocator.Temp),
+    meshIndex = new NativeArray<int>(new[] { 0, 0 }, Allocator.Temp),
+    materialsCount = new NativeArray<short>(new short[] { 1, 1 }, Allocator.Temp),
+};
+Console.WriteLine($"UnityGPUDrivenRendererGroupData: rendererGroupID {string.Join(", ", rendererData.rendererGroupID.ToArray())}; meshID {string.Join(", ", rendererData.meshID.ToArray())}; meshIndex {string.Join(", ", rendererData.meshIndex.ToArray())}; materialsCount {string.Join(", ", rendererData.materialsCount.ToArray())}");
+Console.WriteLine($"  converted back: rendererGroupID {string.Join(", ", ((GPUDrivenRendererGroupData)rendererData).rendererGroupID.ToArray())}; m_RendererGroupData meshID {string.Join(", ", rendererData.m_RendererGroupData.meshID.ToArray())}");

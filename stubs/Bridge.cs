@@ -70,6 +70,25 @@ namespace MELRONIX
             return array;
         }
 
+        /// <summary>
+        /// A bridge value that holds one engine value in its field. Its two conversions copy the
+        /// engine value in and out; each of its getters boxes one NativeArray of the held value.
+        /// </summary>
+        private static NativeClass Holder(string ns, string name, string field, NativeClass engine, int conversions, int getters, string[] arrays)
+        {
+            var holder = NativeDomain.Define(Assembly, ns, name, true).Field(field, engine.ValueSize);
+            var at = holder.Fields[field].Offset - NativeDomain.Header;
+            holder.Method(conversions, (_, args) =>
+            {
+                var obj = NativeDomain.New(holder);
+                Buffer.MemoryCopy((void*)args[0], (void*)holder.Address(obj, field), engine.ValueSize, engine.ValueSize);
+                return obj;
+            }).Method(conversions + 1, (_, args) => NativeDomain.Box(engine, args[0] + at));
+            foreach (var (array, i) in arrays.Select((array, i) => (array, i)))
+                holder.Method(getters + i, (data, _) => NativeDomain.Box(E.NativeArray, engine.Address(data + at - NativeDomain.Header, array)));
+            return holder;
+        }
+
         internal static void Register()
         {
             NativeDomain.Define(Assembly, "Microsoft.CodeAnalysis", "EmbeddedAttribute").Method(100663297, Construct);
@@ -82,6 +101,20 @@ namespace MELRONIX
                 .Method(100663315, (_, _) => NativeDomain.Box("Int32", E.GetPermanentControlID()));
             NativeDomain.Define(Assembly, Bridge, "LightProbesBridge")
                 .Method(100663316, (_, _) => NativeDomain.Box("Int32", E.LightProbePositions.Length));
+            var dispatch = Holder(Bridge, "UnityTypeDispatchData", "m_TypeDispatchData", E.TypeDispatchData, 100663321, 100663319, new[] { "changedID", "destroyedID" });
+            var held = dispatch.Fields["m_TypeDispatchData"].Offset - NativeDomain.Header * 2;
+            dispatch.Method(100663318, (data, _) => E.TypeDispatchData.At<IntPtr>(data + held, "changed"))
+                .Method(100663323, (data, _) =>
+                {
+                    NativeArray<int>.Free(E.TypeDispatchData.Address(data + held, "changedID"));
+                    NativeArray<int>.Free(E.TypeDispatchData.Address(data + held, "destroyedID"));
+                    return IntPtr.Zero;
+                }).Method(100663324);
+            var filterEntry = E.FilterEntryFields(NativeDomain.Define(Assembly, GPUDriven, "UnityGPUDrivenMaterialFilterEntry", true));
+            filterEntry.Method(100663432, (_, args) => NativeDomain.Box(E.MaterialFilterEntry, args[0]))
+                .Method(100663433, (_, args) => NativeDomain.Box(filterEntry, args[0]));
+            Holder(GPUDriven, "UnityGPUDrivenLODGroupData", "m_LODGroupData", E.LODGroupData, 100663410, 100663412, E.LODGroupDataArrays);
+            Holder(MA, "UnityGPUDrivenRendererGroupData", "m_RendererGroupData", E.RendererGroupData, 100663447, 100663449, E.RendererGroupDataArrays);
             NativeDomain.Define(Assembly, GPUDriven, "RendererBridge").Method(100663407)
                 .Method(100663408, (_, args) => NativeDomain.Box("Boolean", E.Renderer.At<bool>(NotNull(args[0]), "m_SmallMeshCulling")))
                 .Method(100663409);
