@@ -101,3 +101,26 @@ UnityGPUDrivenRendererGroupData rendererData = new GPUDrivenRendererGroupData
 };
 Console.WriteLine($"UnityGPUDrivenRendererGroupData: rendererGroupID {string.Join(", ", rendererData.rendererGroupID.ToArray())}; meshID {string.Join(", ", rendererData.meshID.ToArray())}; meshIndex {string.Join(", ", rendererData.meshIndex.ToArray())}; materialsCount {string.Join(", ", rendererData.materialsCount.ToArray())}");
 Console.WriteLine($"  converted back: rendererGroupID {string.Join(", ", ((GPUDrivenRendererGroupData)rendererData).rendererGroupID.ToArray())}; m_RendererGroupData meshID {string.Join(", ", rendererData.m_RendererGroupData.meshID.ToArray())}");
+
+var processor = new UnityGPUDrivenProcessor();
+processor.m_GPUDrivenProcessor.enablePartialRendering = true;
+Console.WriteLine($"UnityGPUDrivenProcessor: IsValid {processor.IsValid()}, enablePartialRendering {processor.enablePartialRendering}, enableMaterialFilters {processor.enableMaterialFilters}");
+var wall = new Renderer("Wall", new Mesh("Brick wall"), new Material("Brick"), stone);
+processor.EnableGPUDrivenRenderingAndDispatchRendererData(new Il2CppSystem.ReadOnlySpan<EntityId>(new[] { near.GetEntityId(), wall.GetEntityId() }),
+    (Action<UnityGPUDrivenRendererGroupData, Il2CppSystem.Collections.Generic.IList<Mesh>, Il2CppSystem.Collections.Generic.IList<Material>>)((data, meshes, materialList) =>
+    {
+        Console.WriteLine($"  renderer data callback: rendererGroupID {string.Join(", ", data.rendererGroupID.ToArray())}; meshIndex {string.Join(", ", data.meshIndex.ToArray())}; materialsOffset {string.Join(", ", data.materialsOffset.ToArray())}; materialsCount {string.Join(", ", data.materialsCount.ToArray())}; materialIndex {string.Join(", ", data.materialIndex.ToArray())}");
+        for (var i = 0; i < meshes.Count; i++) Console.WriteLine($"    mesh {i}: {meshes[i].name} ({meshes[i].GetEntityId()})");
+        for (var i = 0; i < materialList.Count; i++) Console.WriteLine($"    material {i}: {materialList[i].name} ({materialList[i].GetEntityId()})");
+    }));
+Console.WriteLine($"  GPU driven: {near.name} {near.isGPUDriven}, {wall.name} {wall.isGPUDriven}, {far.name} {far.isGPUDriven}");
+
+var tree = new LODGroup("Tree", 3, 6f, LODFadeMode.CrossFade);
+var bush = new LODGroup("Bush", 2, 1.5f, LODFadeMode.None);
+processor.DispatchLODGroupData(new Il2CppSystem.ReadOnlySpan<EntityId>(new[] { tree.GetEntityId(), bush.GetEntityId() }),
+    (Action<UnityGPUDrivenLODGroupData>)(data => Console.WriteLine($"  LOD data callback: lodGroupID {string.Join(", ", data.lodGroupID.ToArray())}; lodCount {string.Join(", ", data.lodCount.ToArray())}; lodOffset {string.Join(", ", data.lodOffset.ToArray())}; fadeMode {string.Join(", ", data.fadeMode.ToArray())}; worldSpaceSize {string.Join(", ", data.worldSpaceSize.ToArray())}")));
+
+processor.DisableGPUDrivenRendering(new Il2CppSystem.ReadOnlySpan<EntityId>(new[] { near.GetEntityId(), wall.GetEntityId() }));
+Console.WriteLine($"  after DisableGPUDrivenRendering: {near.name} {near.isGPUDriven}, {wall.name} {wall.isGPUDriven}");
+processor.Dispose();
+Console.WriteLine($"  after Dispose: IsValid {processor.IsValid()}");

@@ -89,6 +89,60 @@ namespace MELRONIX
             return holder;
         }
 
+        /// <summary>
+        /// UnityGPUDrivenProcessor over the engine's GPUDrivenProcessor, and the two delegate types
+        /// that it calls back with the data the engine dispatches.
+        /// </summary>
+        private static void RegisterProcessor(NativeClass lodData, NativeClass rendererData)
+        {
+            var lodCallback = NativeDomain.Define(Assembly, GPUDriven, "UnityGPUDrivenLODGroupDataCallback", parent: NativeDomain.MulticastDelegate)
+                .Method(100663425, NativeDomain.InvokeDelegate);
+            var rendererCallback = NativeDomain.Define(Assembly, GPUDriven, "UnityGPURendererDataCallback", parent: NativeDomain.MulticastDelegate)
+                .Method(100663429, NativeDomain.InvokeDelegate);
+            var processor = NativeDomain.Define(Assembly, MA, "UnityGPUDrivenProcessor").Field("m_GPUDrivenProcessor", 8).Field("m_Callback", 8);
+            IntPtr Engine(IntPtr self) => processor.At<IntPtr>(self, "m_GPUDrivenProcessor");
+            bool Valid(IntPtr self) => Engine(self) != IntPtr.Zero && E.Processor.At<IntPtr>(Engine(self), "m_Ptr") != IntPtr.Zero;
+            IntPtr Live(IntPtr self) => Valid(self) ? Engine(self) : throw new ObjectDisposedException("GPUDrivenProcessor");
+            EntityId[] Ids(IntPtr span) => Il2CppSystem.ReadOnlySpan<EntityId>.Read(span);
+            var display = processor.Nested("<>c__DisplayClass12_0").Field("callback", 8);
+            display.Method(100663445, (_, _) => IntPtr.Zero).Method(100663446, (self, args) =>
+            {
+                var data = NativeDomain.Call(NativeDomain.MethodPointer(lodData, 100663410), IntPtr.Zero, args[0] + NativeDomain.Header);
+                return NativeDomain.Call(NativeDomain.MethodPointer(lodCallback, 100663425), NotNull(display.At<IntPtr>(self, "callback")), data + NativeDomain.Header);
+            });
+            processor
+                .Method(100663434, (self, _) => NativeDomain.Box("Boolean", E.Processor.At<bool>(Live(self), "enablePartialRendering"))).Method(100663435)
+                .Method(100663436, (self, _) => NativeDomain.Box("Boolean", E.Processor.At<bool>(Live(self), "enableMaterialFilters"))).Method(100663437)
+                .Method(100663438, (self, _) => NativeDomain.Box("Boolean", Valid(self)))
+                .Method(100663439, (self, _) => E.Processor.At<IntPtr>(Live(self), "m_Ptr") = IntPtr.Zero)
+                .Method(100663440, (self, args) =>
+                {
+                    Live(self);
+                    processor.At<IntPtr>(self, "m_Callback") = args[1];
+                    var data = E.DispatchRendererData(Ids(args[0]), out var meshes, out var materials);
+                    return NativeDomain.Call(NativeDomain.MethodPointer(processor, 100663443), self, data, meshes, materials);
+                })
+                .Method(100663441, (self, args) => { Live(self); E.DisableGPUDriven(Ids(args[0])); return IntPtr.Zero; })
+                .Method(100663442, (self, args) =>
+                {
+                    Live(self);
+                    var closure = NativeDomain.New(display);
+                    display.At<IntPtr>(closure, "callback") = args[1];
+                    return NativeDomain.Call(NativeDomain.MethodPointer(display, 100663446), closure, E.DispatchLODGroupData(Ids(args[0])));
+                })
+                .Method(100663443, (self, args) =>
+                {
+                    var data = NativeDomain.Call(NativeDomain.MethodPointer(rendererData, 100663447), IntPtr.Zero, args[0] + NativeDomain.Header);
+                    return NativeDomain.Call(NativeDomain.MethodPointer(rendererCallback, 100663429), NotNull(processor.At<IntPtr>(self, "m_Callback")), data + NativeDomain.Header, args[1], args[2]);
+                })
+                .Method(100663444, (self, _) =>
+                {
+                    var engine = NativeDomain.New(E.Processor);
+                    E.Processor.At<IntPtr>(engine, "m_Ptr") = engine;
+                    return processor.At<IntPtr>(self, "m_GPUDrivenProcessor") = engine;
+                });
+        }
+
         internal static void Register()
         {
             NativeDomain.Define(Assembly, "Microsoft.CodeAnalysis", "EmbeddedAttribute").Method(100663297, Construct);
@@ -113,8 +167,9 @@ namespace MELRONIX
             var filterEntry = E.FilterEntryFields(NativeDomain.Define(Assembly, GPUDriven, "UnityGPUDrivenMaterialFilterEntry", true));
             filterEntry.Method(100663432, (_, args) => NativeDomain.Box(E.MaterialFilterEntry, args[0]))
                 .Method(100663433, (_, args) => NativeDomain.Box(filterEntry, args[0]));
-            Holder(GPUDriven, "UnityGPUDrivenLODGroupData", "m_LODGroupData", E.LODGroupData, 100663410, 100663412, E.LODGroupDataArrays);
-            Holder(MA, "UnityGPUDrivenRendererGroupData", "m_RendererGroupData", E.RendererGroupData, 100663447, 100663449, E.RendererGroupDataArrays);
+            var lodData = Holder(GPUDriven, "UnityGPUDrivenLODGroupData", "m_LODGroupData", E.LODGroupData, 100663410, 100663412, E.LODGroupDataArrays);
+            var rendererData = Holder(MA, "UnityGPUDrivenRendererGroupData", "m_RendererGroupData", E.RendererGroupData, 100663447, 100663449, E.RendererGroupDataArrays);
+            RegisterProcessor(lodData, rendererData);
             NativeDomain.Define(Assembly, GPUDriven, "RendererBridge").Method(100663407)
                 .Method(100663408, (_, args) => NativeDomain.Box("Boolean", E.Renderer.At<bool>(NotNull(args[0]), "m_SmallMeshCulling")))
                 .Method(100663409);

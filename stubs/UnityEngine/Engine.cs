@@ -6,6 +6,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using Il2CppInterop.Runtime;
@@ -89,6 +90,63 @@ namespace UnityEngine
         /// <summary>The object of the given class with that id, or zero when the scene has none.</summary>
         internal static IntPtr FindObject(int entityId, NativeClass cls) =>
             Objects.TryGetValue(entityId, out var obj) && NativeDomain.ClassOf(obj) == cls ? obj : IntPtr.Zero;
+
+        private static int IdOf(IntPtr obj) => Object.At<int>(obj, "m_EntityId");
+
+        private static NativeArray<T> Temp<T>(IEnumerable<T> items) where T : new() => new(items.ToArray(), Allocator.Temp);
+
+        /// <summary>
+        /// GPUDrivenProcessor.EnableGPUDrivenRenderingAndDispatchRendererData: the given renderers
+        /// become GPU driven, and their group data indexes the meshes and materials handed out with it;
+        /// ids that are no renderer of the scene come back as invalid.
+        /// </summary>
+        internal static IntPtr DispatchRendererData(EntityId[] ids, out IntPtr meshes, out IntPtr materials)
+        {
+            var renderers = ids.Select(id => FindObject(id.Value, Renderer)).ToArray();
+            var found = renderers.Where(r => r != IntPtr.Zero).ToArray();
+            var meshList = found.Select(r => Renderer.At<IntPtr>(r, "m_Mesh")).Distinct().ToList();
+            var materialsOf = found.Select(r => NativeDomain.ReadArray(Renderer.At<IntPtr>(r, "m_Materials"))).ToArray();
+            var materialList = materialsOf.SelectMany(m => m).Distinct().ToList();
+            foreach (var renderer in found) Renderer.At<bool>(renderer, "m_GPUDriven") = true;
+            var data = new GPUDrivenRendererGroupData
+            {
+                rendererGroupID = Temp(found.Select(r => new EntityId(IdOf(r)))),
+                invalidRendererGroupID = Temp(ids.Where((_, i) => renderers[i] == IntPtr.Zero)),
+                meshIndex = Temp(found.Select(r => meshList.IndexOf(Renderer.At<IntPtr>(r, "m_Mesh")))),
+                meshID = Temp(meshList.Select(m => new EntityId(IdOf(m)))),
+                materialsOffset = Temp(materialsOf.Select((_, i) => materialsOf.Take(i).Sum(m => m.Length))),
+                materialsCount = Temp(materialsOf.Select(m => (short)m.Length)),
+                materialIndex = Temp(materialsOf.SelectMany(m => m).Select(m => materialList.IndexOf(m))),
+                materialID = Temp(materialList.Select(m => new EntityId(IdOf(m)))),
+            };
+            meshes = Il2CppSystem.Collections.Generic.IList<Mesh>.Create(meshList.ToArray());
+            materials = Il2CppSystem.Collections.Generic.IList<Material>.Create(materialList.ToArray());
+            return data.Pointer;
+        }
+
+        /// <summary>GPUDrivenProcessor.DisableGPUDrivenRendering: the given renderers are no longer GPU driven.</summary>
+        internal static void DisableGPUDriven(EntityId[] ids)
+        {
+            foreach (var renderer in ids.Select(id => FindObject(id.Value, Renderer)).Where(r => r != IntPtr.Zero))
+                Renderer.At<bool>(renderer, "m_GPUDriven") = false;
+        }
+
+        /// <summary>GPUDrivenProcessor.DispatchLODGroupData: the data of the given LOD groups, ids that are none as invalid.</summary>
+        internal static IntPtr DispatchLODGroupData(EntityId[] ids)
+        {
+            var groups = ids.Select(id => FindObject(id.Value, LODGroup)).ToArray();
+            var found = groups.Where(g => g != IntPtr.Zero).ToArray();
+            var counts = found.Select(g => LODGroup.At<int>(g, "m_LODCount")).ToArray();
+            return new GPUDrivenLODGroupData
+            {
+                lodGroupID = Temp(found.Select(g => new EntityId(IdOf(g)))),
+                invalidLODGroupID = Temp(ids.Where((_, i) => groups[i] == IntPtr.Zero)),
+                lodCount = Temp(counts),
+                lodOffset = Temp(counts.Select((_, i) => counts.Take(i).Sum())),
+                fadeMode = Temp(found.Select(g => LODGroup.At<LODFadeMode>(g, "m_FadeMode"))),
+                worldSpaceSize = Temp(found.Select(g => LODGroup.At<float>(g, "m_Size"))),
+            }.Pointer;
+        }
 
         /// <summary>The id a batch renderer group gives an entity: a new one at first, the same one again after.</summary>
         internal static uint RegisterInGroup(IntPtr group, int entityId, bool mesh)
