@@ -53,9 +53,6 @@ namespace Unity.Collections
             return items;
         }
 
-        /// <summary>Frees the buffer: the array reads as no longer created.</summary>
-        public void Dispose() => Free(Pointer + NativeDomain.Header);
-
         /// <summary>Frees the buffer of a native array value at the given address.</summary>
         internal static void Free(IntPtr data)
         {
