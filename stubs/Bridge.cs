@@ -10,6 +10,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Collections;
 using UnityEngine;
 using E = UnityEngine.StandInEngine;
@@ -62,13 +63,8 @@ namespace MELRONIX
             return obj;
         }
 
-        private static IntPtr Bytes(IEnumerable<string> lines)
-        {
-            var bytes = Encoding.UTF8.GetBytes(string.Join("\n", lines));
-            var array = NativeDomain.NewArray(bytes.Length, 1);
-            bytes.CopyTo(new Span<byte>((void*)NativeDomain.ArrayData(array), bytes.Length));
-            return array;
-        }
+        private static IntPtr Bytes(IEnumerable<string> lines) =>
+            new Il2CppStructArray<byte>(Encoding.UTF8.GetBytes(string.Join("\n", lines))).Pointer;
 
         /// <summary>
         /// A bridge value that holds one engine value in its field. Its two conversions copy the
