@@ -170,9 +170,9 @@ namespace MELRONIX
                 .Method(100663408, (_, args) => NativeDomain.Box("Boolean", E.Renderer.At<bool>(NotNull(args[0]), "m_SmallMeshCulling")))
                 .Method(100663409);
             NativeDomain.Define(Assembly, Bridge, "CollectionsBridge")
-                .Method(100663308, (_, args) => NativeDomain.Box("Int32", E.NativeArray.At<int>(NotNull(args[0]), "m_AllocatorLabel")));
+                .Method(100663308, (_, args) => NativeDomain.Box("Int32", E.NativeArray.In<int>(args[0], "m_AllocatorLabel")));
             NativeDomain.Define(Assembly, Bridge, "BatchRendererGroupBridge").Method(100663301)
-                .Method(100663302, (_, args) => NativeDomain.Box("IntPtr", E.BatchCullingContext.At<IntPtr>(args[0], "occlusionBuffer")))
+                .Method(100663302, (_, args) => NativeDomain.Box("IntPtr", E.BatchCullingContext.In<IntPtr>(args[0], "occlusionBuffer")))
                 .Method(100663303, (_, args) => RegisterAll(args, mesh: true))
                 .Method(100663304, (_, args) => RegisterAll(args, mesh: false))
                 .Method(100663305).Method(100663306).Method(100663307);

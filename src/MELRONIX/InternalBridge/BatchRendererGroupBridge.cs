@@ -38,7 +38,7 @@ public static class BatchRendererGroupBridge
     }
 
     /// <summary>
-    /// The context goes into the only argument slot. The native result arrives boxed, so it is
+    /// The context's unboxed data address goes into the only argument slot. The native result arrives boxed, so it is
     /// unboxed and its first pointer-sized value is returned as the buffer address.
     /// </summary>
     [CallerCount(0)]
@@ -46,7 +46,7 @@ public static class BatchRendererGroupBridge
     {
         IntPtr ptr2;
         var vs = stackalloc void*[1];
-        vs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+        vs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
         var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOcclusionBuffer_Public_Static_IntPtr_byref_BatchCullingContext_0, IntPtr.Zero, vs, out ptr2);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
         return *(IntPtr*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
