@@ -12,7 +12,6 @@ using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Object

@@ -149,15 +149,3 @@ namespace Il2CppInterop.Common.Attributes
         public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
     }
 }
-
-// src/ imports these two namespaces of the runtime package and uses none of their members; each
-// holds one empty type so that the namespace exists.
-namespace Il2CppInterop.Runtime.Attributes
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace Il2CppInterop.Common.XrefScans
-{
-    internal static class NamespaceMarker { }
-}

@@ -9,7 +9,6 @@ using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppMicrosoft.CodeAnalysis;

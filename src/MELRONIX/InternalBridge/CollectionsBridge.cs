@@ -6,7 +6,6 @@
 using Unity.Collections;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using System.Runtime.InteropServices;
 using System;

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace MELRONIX.InternalBridge

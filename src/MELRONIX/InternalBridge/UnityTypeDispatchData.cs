@@ -14,7 +14,6 @@ using Unity.Collections;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace MELRONIX.InternalBridge

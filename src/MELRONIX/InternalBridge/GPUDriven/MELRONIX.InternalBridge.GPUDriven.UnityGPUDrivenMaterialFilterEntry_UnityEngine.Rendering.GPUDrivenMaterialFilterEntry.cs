@@ -15,7 +15,6 @@ using Unity;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

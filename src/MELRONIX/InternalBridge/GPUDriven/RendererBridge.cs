@@ -7,12 +7,9 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-
-#pragma warning disable CS0109
 
 namespace MELRONIX.InternalBridge.GPUDriven;
 
