@@ -44,12 +44,12 @@ public static class BatchRendererGroupBridge
     [CallerCount(0)]
     public static unsafe IntPtr GetOcclusionBuffer([In] this ref BatchCullingContext context)
     {
-        IntPtr ptr2;
-        var vs = stackalloc void*[1];
-        vs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOcclusionBuffer_Public_Static_IntPtr_byref_BatchCullingContext_0, IntPtr.Zero, vs, out ptr2);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
-        return *(IntPtr*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+        IntPtr exception;
+        var args = stackalloc void*[1];
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOcclusionBuffer_Public_Static_IntPtr_byref_BatchCullingContext_0, IntPtr.Zero, args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(IntPtr*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -59,18 +59,14 @@ public static class BatchRendererGroupBridge
     [CallerCount(0)]
     public static unsafe void RegisterMeshes(this BatchRendererGroup batchRendererGroup, Unity.Collections.NativeArray<UnityEngine.EntityId> meshIds, Unity.Collections.NativeArray<BatchMeshID> batchMeshIds)
     {
-        IntPtr ptr2;
-        var vs = stackalloc void*[3];
-        // Slots past 0 are written at byte offsets of index times pointer size, so in a 64-bit
-        // process slot 1 sits at offset 8 and slot 2 at offset 16, the same places vs[1] and vs[2]
-        // address.
-        vs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(batchRendererGroup);
-        *(IntPtr*)((nuint)vs + (nuint)1 * checked((nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(meshIds));
-        *(IntPtr*)((nuint)vs + (nuint)2 * checked((nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(batchMeshIds));
-        // The native method returns void, so its result pointer is ignored and only the exception
-        // out pointer is checked.
-        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterMeshes_Public_Static_Void_BatchRendererGroup_NativeArray_1_EntityId_NativeArray_1_BatchMeshID_0, IntPtr.Zero, vs, out ptr2);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
+        IntPtr exception;
+        var args = stackalloc void*[3];
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(batchRendererGroup);
+        args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(meshIds));
+        args[2] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(batchMeshIds));
+        // The native method returns void, so only the exception out pointer is checked.
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterMeshes_Public_Static_Void_BatchRendererGroup_NativeArray_1_EntityId_NativeArray_1_BatchMeshID_0, IntPtr.Zero, args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -81,12 +77,12 @@ public static class BatchRendererGroupBridge
     [CallerCount(0)]
     public static unsafe void RegisterMaterials(this BatchRendererGroup batchRendererGroup, Unity.Collections.NativeArray<UnityEngine.EntityId> materialIds, Unity.Collections.NativeArray<BatchMaterialID> batchMaterialIds)
     {
-        IntPtr ptr2;
-        var vs = stackalloc void*[3];
-        vs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(batchRendererGroup);
-        *(IntPtr*)((nuint)vs + (nuint)1 * checked((nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(materialIds));
-        *(IntPtr*)((nuint)vs + (nuint)2 * checked((nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(batchMaterialIds));
-        var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterMaterials_Public_Static_Void_BatchRendererGroup_NativeArray_1_EntityId_NativeArray_1_BatchMaterialID_0, IntPtr.Zero, vs, out ptr2);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
+        IntPtr exception;
+        var args = stackalloc void*[3];
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(batchRendererGroup);
+        args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(materialIds));
+        args[2] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(batchMaterialIds));
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterMaterials_Public_Static_Void_BatchRendererGroup_NativeArray_1_EntityId_NativeArray_1_BatchMaterialID_0, IntPtr.Zero, args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
