@@ -26,14 +26,14 @@ namespace MELRONIX.InternalBridge
     [CallerCount(0)]
     public unsafe static Allocator GetAllocatorLabel<T>([In] ref NativeArray<T> array) where T : new()
     {
-      IntPtr zero1;
+      IntPtr exception;
       // A one-slot argument block on the stack, filled with the array's unboxed data address; the
       // NotNull conversion rejects a missing object before the call.
-      IntPtr* voidPtr = stackalloc IntPtr[1];
-      *voidPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) array));
-      IntPtr zero2 = IL2CPP.il2cpp_runtime_invoke(CollectionsBridge.MethodInfoStoreGeneric_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**) voidPtr, out zero1);
-      Il2CppException.RaiseExceptionIfNecessary(zero1);
-      return *(Allocator*) IL2CPP.il2cpp_object_unbox(zero2);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(CollectionsBridge.MethodInfoStoreGeneric_GetAllocatorLabel_Public_Static_Allocator_byref_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**) args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+      return *(Allocator*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

@@ -29,14 +29,14 @@ namespace MELRONIX.InternalBridge
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static int GetCount()
     {
-      IntPtr zero;
+      IntPtr exception;
       // The method is static, so the instance is IntPtr.Zero, and it takes no parameters, so the
       // argument pointer is null.
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(LightProbesBridge.NativeMethodInfoPtr_GetCount_Public_Static_Int32_0, IntPtr.Zero, (void**) null, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(LightProbesBridge.NativeMethodInfoPtr_GetCount_Public_Static_Int32_0, IntPtr.Zero, null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native call returns a boxed int; unboxing yields a pointer to the raw 32-bit value,
       // which is read directly.
-      return *(int*) IL2CPP.il2cpp_object_unbox(obj);
+      return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
     
     public LightProbesBridge(IntPtr pointer) : base(pointer)

@@ -54,18 +54,16 @@ namespace MELRONIX.InternalBridge
       [CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr zero;
-        IntPtr* voidPtr = (IntPtr*) null;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception;
         // Methods on a value type take a pointer to the raw data as their instance, so the boxed
         // object pointer is unboxed first; the getter takes no arguments, so the argument pointer
         // is null.
-        IntPtr obj1 = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_get_changed_Public_get_Il2CppReferenceArray_1_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) voidPtr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
-        IntPtr num = obj1;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_get_changed_Public_get_Il2CppReferenceArray_1_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero native pointer becomes managed null; any other pointer is handed to the object
         // pool, which returns a managed array wrapper for it.
-        return num == IntPtr.Zero ? (Il2CppReferenceArray<UnityEngine.Object>) null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Object>>(num);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Object>>(result);
       }
     }
     
@@ -74,14 +72,13 @@ namespace MELRONIX.InternalBridge
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr zero;
-        IntPtr* voidPtr = (IntPtr*) null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_get_changedID_Public_get_NativeArray_1_EntityId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) voidPtr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_get_changedID_Public_get_NativeArray_1_EntityId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned pointer goes straight into the wrapper constructor, so this getter never
         // returns null.
-        return new NativeArray<EntityId>(obj);
+        return new NativeArray<EntityId>(result);
       }
     }
     
@@ -90,51 +87,49 @@ namespace MELRONIX.InternalBridge
       [CallerCount(0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IntPtr zero;
-        IntPtr* voidPtr = (IntPtr*) null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_get_destroyedID_Public_get_NativeArray_1_EntityId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) voidPtr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_get_destroyedID_Public_get_NativeArray_1_EntityId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Same call pattern as changedID, reading the destroyed list instead.
-        return new NativeArray<EntityId>(obj);
+        return new NativeArray<EntityId>(result);
       }
     }
     
     [CallerCount(0)]
     public unsafe static implicit operator UnityTypeDispatchData(TypeDispatchData typeDispatchData)
     {
-      IntPtr zero;
-      IntPtr* voidPtr = stackalloc IntPtr[1];
-      *voidPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) typeDispatchData));
+      IntPtr exception;
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeDispatchData));
       // The conversion is static, so the instance pointer is IntPtr.Zero.
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_op_Implicit_Public_Static_UnityTypeDispatchData_TypeDispatchData_0, IntPtr.Zero, (void**) voidPtr, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_op_Implicit_Public_Static_UnityTypeDispatchData_TypeDispatchData_0, IntPtr.Zero, (void**) args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The boxed object returned by the native conversion becomes the new wrapper's pointer.
-      return new UnityTypeDispatchData(obj);
+      return new UnityTypeDispatchData(result);
     }
     
     [CallerCount(0)]
     public unsafe static implicit operator TypeDispatchData(UnityTypeDispatchData typeDispatchData)
     {
-      IntPtr zero;
-      IntPtr* voidPtr = stackalloc IntPtr[1];
-      *voidPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) typeDispatchData));
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_op_Implicit_Public_Static_TypeDispatchData_UnityTypeDispatchData_0, IntPtr.Zero, (void**) voidPtr, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
-      return new TypeDispatchData(obj);
+      IntPtr exception;
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(typeDispatchData));
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_op_Implicit_Public_Static_TypeDispatchData_UnityTypeDispatchData_0, IntPtr.Zero, (void**) args, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+      return new TypeDispatchData(result);
     }
     
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 720160, RefRangeEnd = 720161, XrefRangeStart = 720158, XrefRangeEnd = 720160, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Dispose()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr zero;
-      IntPtr* voidPtr = (IntPtr*) null;
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr exception;
       // The native dispose returns nothing, so the result is ignored and only the exception
       // pointer is checked.
-      IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) voidPtr, out zero);
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      IL2CPP.il2cpp_runtime_invoke(UnityTypeDispatchData.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     /// <summary>
@@ -158,9 +153,9 @@ namespace MELRONIX.InternalBridge
         // The field offset is measured from the start of the boxed object, header included, so it
         // is added to the object pointer without unboxing; for example, an offset of 16 gives an
         // address 16 bytes past the object start.
-        IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(UnityTypeDispatchData.NativeFieldInfoPtr_m_TypeDispatchData));
+        IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(UnityTypeDispatchData.NativeFieldInfoPtr_m_TypeDispatchData));
         // The field's data is boxed as a TypeDispatchData native object and wrapped.
-        return new TypeDispatchData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TypeDispatchData>.NativeClassPtr, num));
+        return new TypeDispatchData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TypeDispatchData>.NativeClassPtr, fieldPtr));
       }
     }
   }
