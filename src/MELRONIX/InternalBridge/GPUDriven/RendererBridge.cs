@@ -40,7 +40,7 @@ public static class RendererBridge
         // Instance is 0 because the target is static; a native exception is returned through ptr
         // rather than thrown.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasSmallMeshCulling_Public_Static_Boolean_Renderer_0,
-            0, (void**)intPtr, out var ptr);
+            IntPtr.Zero, (void**)intPtr, out var ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The result comes back boxed; its first unboxed byte is the bool, and any nonzero byte
         // reads as true.

@@ -66,7 +66,7 @@ public sealed class UnityGPUDrivenLODGroupData : Il2CppSystem.ValueType
         // Instance 0 because the operator is static; a native exception arrives in ptr rather than
         // being thrown.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_UnityGPUDrivenLODGroupData_GPUDrivenLODGroupData_0,
-            0, (void**)intPtr, out var ptr);
+            IntPtr.Zero, (void**)intPtr, out var ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The invoke hands back a boxed result object, and the new wrapper holds it by pointer.
         return new UnityGPUDrivenLODGroupData(intPtr2);
@@ -82,7 +82,7 @@ public sealed class UnityGPUDrivenLODGroupData : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lodGroupData));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_GPUDrivenLODGroupData_UnityGPUDrivenLODGroupData_0,
-            0, (void**)intPtr, out var ptr);
+            IntPtr.Zero, (void**)intPtr, out var ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return new global::UnityEngine.Rendering.GPUDrivenLODGroupData(intPtr2);
     }
@@ -351,7 +351,7 @@ public sealed class UnityGPUDrivenLODGroupData : Il2CppSystem.ValueType
             // IL2CPP field offsets on value types are measured from the start of the boxed object,
             // which is why the offset is added to the object pointer and not to the unboxed data;
             // an offset of 16 puts the field 16 bytes past the object pointer.
-            IntPtr ptr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LODGroupData));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LODGroupData));
             // il2cpp_value_box copies the field's bytes into a new boxed object, so the returned
             // engine struct is a snapshot, and changing it does not write back into this wrapper.
             return new global::UnityEngine.Rendering.GPUDrivenLODGroupData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::UnityEngine.Rendering.GPUDrivenLODGroupData>.NativeClassPtr, ptr));

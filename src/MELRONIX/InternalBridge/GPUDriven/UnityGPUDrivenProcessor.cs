@@ -80,7 +80,7 @@ namespace MELRONIX.InternalBridge.GPUDriven
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns value-type results as a boxed object, and
                 // il2cpp_object_unbox points at the raw bool inside that box.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -98,7 +98,7 @@ namespace MELRONIX.InternalBridge.GPUDriven
                 IntPtr exception;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enableMaterialFilters_Public_get_Boolean_0, objectPtr, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -113,7 +113,7 @@ namespace MELRONIX.InternalBridge.GPUDriven
             IntPtr exception;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Boolean_0, objectPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace MELRONIX.InternalBridge.GPUDriven
                 {
                     // Reads the raw object pointer stored at the field's byte offset inside the
                     // native instance.
-                    IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
                     // Il2CppObjectPool.Get returns a managed wrapper for a non-zero native
                     // pointer.
                     return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityGPUDrivenLODGroupDataCallback>(fieldValue) : null;
@@ -293,7 +293,7 @@ namespace MELRONIX.InternalBridge.GPUDriven
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The store goes through the runtime write barrier so that the garbage
                     // collector sees the new reference. Writing the slot directly would skip that.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -322,13 +322,13 @@ namespace MELRONIX.InternalBridge.GPUDriven
             get
             {
                 // The field offset is fetched from the runtime on every access rather than cached.
-                IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_GPUDrivenProcessor));
+                IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_GPUDrivenProcessor));
                 return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<GPUDrivenProcessor>(fieldValue) : null;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_GPUDrivenProcessor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_GPUDrivenProcessor)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -340,13 +340,13 @@ namespace MELRONIX.InternalBridge.GPUDriven
         {
             get
             {
-                IntPtr fieldValue = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Callback));
+                IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Callback));
                 return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityGPURendererDataCallback>(fieldValue) : null;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Callback)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Callback)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
